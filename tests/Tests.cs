@@ -1,0 +1,34 @@
+using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using AddinCommonLibrary;
+using LVXHELPERLib;
+using TranslatorAssistantLib;
+using Xunit;
+
+public class Tests
+{
+    [Fact]
+    public void WatchCommandValues()
+    {
+        Assert.Equal(0, (int)WATCHCOMMAND.TRANSLATE);
+        Assert.Equal(1, (int)WATCHCOMMAND.LOOKUP);
+    }
+
+    [Fact]
+    public void WorkbenchIds()
+    {
+        var type = typeof(IMTWorkbenchApplication3);
+        Assert.Equal(new Guid("E3B82F8D-34CD-461A-909F-E3741593DD71"), type.GUID);
+        Assert.Equal(2, type.GetMethod("GetTranslatedText").GetCustomAttribute<DispIdAttribute>().Value);
+    }
+
+    [Fact]
+    public void HelperOptionValues()
+    {
+        Assert.Equal(1, (int)UILANGUAGESHORTCUT.UILANGUAGE_SHORTCUT_TRUE);
+        Assert.Equal(1, (int)ALLOWCROSSENGINE.ALLOW_CROSS_TRUE);
+        Assert.Equal(1, (int)UILANGUAGETYPE.UILANGUAGE_LANGUAGE_FROM);
+        Assert.Equal(2, (int)UILANGUAGETYPE.UILANGUAGE_LANGUAGE_TO);
+    }
+}
