@@ -1,4 +1,3 @@
-using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using AddinCommonLibrary;
@@ -19,7 +18,7 @@ public class Tests
     public void WorkbenchIds()
     {
         var type = typeof(IMTWorkbenchApplication3);
-        Assert.Equal(new Guid("E3B82F8D-34CD-461A-909F-E3741593DD71"), type.GUID);
+        Assert.Equal("e3b82f8d-34cd-461a-909f-e3741593dd71", type.GUID.ToString());
         Assert.Equal(2, type.GetMethod("GetTranslatedText").GetCustomAttribute<DispIdAttribute>().Value);
     }
 
